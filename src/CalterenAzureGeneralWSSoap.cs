@@ -1,0 +1,38 @@
+namespace Html5Representor.CalterenWS
+{
+    using System.ServiceModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [ServiceContractAttribute(Namespace="http://calteren.org/", ConfigurationName="CalterenWS.CalterenAzureGeneralWSSoap")]
+    public interface CalterenAzureGeneralWSSoap
+    {
+        
+        [OperationContractAttribute(Action="http://calteren.org/CalterenDecade_GetFinancialInstrumentsAndDescriptions", ReplyAction="*")]
+        Html5Representor.CalterenWS.CalterenDecade_GetFinancialInstrumentsAndDescriptionsResponse CalterenDecade_GetFinancialInstrumentsAndDescriptions(Html5Representor.CalterenWS.CalterenDecade_GetFinancialInstrumentsAndDescriptionsRequest request);
+        
+        [OperationContractAttribute(Action="http://calteren.org/CalterenDecade_GetSimilarFinancialInstruments", ReplyAction="*")]
+        Html5Representor.CalterenWS.CalterenDecade_GetSimilarFinancialInstrumentsResponse CalterenDecade_GetSimilarFinancialInstruments(Html5Representor.CalterenWS.CalterenDecade_GetSimilarFinancialInstrumentsRequest request);
+        
+        [OperationContractAttribute(Action="http://calteren.org/CalterenDecade_GetSimilarFinancialInstrumentsOptimized", ReplyAction="*")]
+        Html5Representor.CalterenWS.CalterenDecade_GetSimilarFinancialInstrumentsOptimizedResponse CalterenDecade_GetSimilarFinancialInstrumentsOptimized(Html5Representor.CalterenWS.CalterenDecade_GetSimilarFinancialInstrumentsOptimizedRequest request);
+        
+        [OperationContractAttribute(Action="http://calteren.org/CalterenInverse_GetFinancialInstrumentsAndDescriptions", ReplyAction="*")]
+        Html5Representor.CalterenWS.CalterenInverse_GetFinancialInstrumentsAndDescriptionsResponse CalterenInverse_GetFinancialInstrumentsAndDescriptions(Html5Representor.CalterenWS.CalterenInverse_GetFinancialInstrumentsAndDescriptionsRequest request);
+        
+        [OperationContractAttribute(Action="http://calteren.org/CalterenInverse_GetSimilarFinancialInstruments", ReplyAction="*")]
+        Html5Representor.CalterenWS.CalterenInverse_GetSimilarFinancialInstrumentsResponse CalterenInverse_GetSimilarFinancialInstruments(Html5Representor.CalterenWS.CalterenInverse_GetSimilarFinancialInstrumentsRequest request);
+        
+        [OperationContractAttribute(Action="http://calteren.org/GetChartData", ReplyAction="*")]
+        Html5Representor.CalterenWS.GetChartDataResponse GetChartData(Html5Representor.CalterenWS.GetChartDataRequest request);
+        
+        [OperationContractAttribute(Action="http://calteren.org/CalterenNBA_GetTeams", ReplyAction="*")]
+        Html5Representor.CalterenWS.CalterenNBA_GetTeamsResponse CalterenNBA_GetTeams(Html5Representor.CalterenWS.CalterenNBA_GetTeamsRequest request);
+        
+        [OperationContractAttribute(Action="http://calteren.org/CalterenNBA_GetSimilarTeams", ReplyAction="*")]
+        Html5Representor.CalterenWS.CalterenNBA_GetSimilarTeamsResponse CalterenNBA_GetSimilarTeams(Html5Representor.CalterenWS.CalterenNBA_GetSimilarTeamsRequest request);
+        
+        [OperationContractAttribute(Action="http://calteren.org/GetNBAChartData", ReplyAction="*")]
+        Html5Representor.CalterenWS.GetNBAChartDataResponse GetNBAChartData(Html5Representor.CalterenWS.GetNBAChartDataRequest request);
+    }
+}
