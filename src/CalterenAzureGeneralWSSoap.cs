@@ -35,4 +35,23 @@ namespace Html5Representor.CalterenWS
         [OperationContractAttribute(Action="http://calteren.org/GetNBAChartData", ReplyAction="*")]
         Html5Representor.CalterenWS.GetNBAChartDataResponse GetNBAChartData(Html5Representor.CalterenWS.GetNBAChartDataRequest request);
     }
+    
+    public class CalterenDecade_GetFinancialInstrumentsAndDescriptionsRequest { }
+    public class CalterenDecade_GetFinancialInstrumentsAndDescriptionsResponse { public string[] FinancialInstruments; public string[] Descriptions; }
+    public class CalterenDecade_GetSimilarFinancialInstrumentsRequest { public string FinancialInstrument; }
+    public class CalterenDecade_GetSimilarFinancialInstrumentsResponse { public string[] FinancialInstruments; }
+    public class CalterenDecade_GetSimilarFinancialInstrumentsOptimizedRequest { public string FinancialInstrument; }
+    public class CalterenDecade_GetSimilarFinancialInstrumentsOptimizedResponse { public string[] FinancialInstruments; }
+    public class CalterenInverse_GetFinancialInstrumentsAndDescriptionsRequest { }
+    public class CalterenInverse_GetFinancialInstrumentsAndDescriptionsResponse { public string[] FinancialInstruments; public string[] Descriptions; }
+    public class CalterenInverse_GetSimilarFinancialInstrumentsRequest { public string FinancialInstrument; }
+    public class CalterenInverse_GetSimilarFinancialInstrumentsResponse { public string[] FinancialInstruments; }
+    public class GetChartDataRequest { public string FinancialInstrument; }
+    public class GetChartDataResponse { public double[] Values; }
+    public class CalterenNBA_GetTeamsRequest { }
+    public class CalterenNBA_GetTeamsResponse { public string[] Teams; }
+    public class CalterenNBA_GetSimilarTeamsRequest { public string Team; }
+    public class CalterenNBA_GetSimilarTeamsResponse { public string[] Teams; }
+    public class GetNBAChartDataRequest { public string Team; }
+    public class GetNBAChartDataResponse { public double[] Values; }
 }
